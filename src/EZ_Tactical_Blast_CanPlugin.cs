@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -8,6 +9,9 @@ namespace Easy.EZ_Tactical_Blast_Can;
 
 public partial class EZ_Tactical_Blast_CanPlugin : BaseUnityPlugin
 {
+	internal static string BasePath;
+	internal new static ManualLogSource Logger;
+
 	static EZ_Tactical_Blast_CanPlugin()
 	{
 		// Static constructor sets this before Awake, giving the mod's own folder.
